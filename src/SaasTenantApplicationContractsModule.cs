@@ -1,0 +1,5 @@
+using Ixtetor.Vcp.Modularity;
+
+namespace Ixtetor.Saas.Tenant;
+
+public class SaasTenantApplicationContractsModule : VcpModule;
