@@ -1,5 +1,4 @@
 using Microsoft.Extensions.DependencyInjection;
-using Ixtetor.Saas.Tenant;
 using Ixtetor.Vcp;
 using Ixtetor.Vcp.Http.Client;
 using Ixtetor.Vcp.Modularity;
